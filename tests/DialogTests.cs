@@ -1,0 +1,373 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BaseClass;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace App.Tests
+{
+    [Collection("forms")]
+    public class DialogTests
+    {
+        static T C<T>(object form, string name) { return Ui.Get<T>(form, name); }
+
+        static void Click(object form, string button) { C<RadButton>(form, button).PerformClick(); }
+
+        static IEnumerable<string> Texts(Control c) { return new[] { c.Text }.Concat(c.Controls.Cast<Control>().SelectMany(Texts)); }
+
+        static string[] Items(RadDropDownList list) { return list.Items.Select(i => i.Text).ToArray(); }
+
+        // Assertions run after the modal loop ends: the actions only record what they see.
+        [Fact]
+        public void ActivateEndsInTheErrorMessageAndStaysInactive()
+        {
+            Ui.Run(() =>
+            {
+                ActivationDialog dialog = new ActivationDialog();
+                string caption = null;
+                string[] texts = null;
+                Cursor cursor = null;
+                Ui.WhenShown<ActivationDialog>(d =>
+                {
+                    C<RadTextBox>(d, "txtId").Text = "id";
+                    C<RadTextBox>(d, "txtKey").Text = "key";
+                    Ui.WhenShown<Form>(box => { caption = box.Text; texts = Texts(box).ToArray(); box.Close(); }, f => f != d);
+                    Click(d, "radButton1");
+                    cursor = d.Cursor;
+                    d.Close();
+                });
+                dialog.ShowDialog();
+                Assert.Equal(ResourceStrings.GetString(-122356753), caption);
+                Assert.Contains(ResourceStrings.GetString(-122356810), texts);
+                Assert.False(dialog.IsActivated);
+                Assert.Equal(Cursors.Default, cursor);
+            });
+        }
+
+        static CountOptionsDialog SaveCount(int max, string typed, bool range, out string shown)
+        {
+            CountOptionsDialog dialog = new CountOptionsDialog { MaxCount = max };
+            string box = null;
+            Ui.WhenShown<CountOptionsDialog>(d =>
+            {
+                box = C<RadTextBox>(d, "numbSpin_Category").Text;
+                if (typed != null) C<RadTextBox>(d, "numbSpin_Category").Text = typed;
+                if (range) C<RadRadioButton>(d, "rbtn_Range").IsChecked = true;
+                Click(d, "btn_Save");
+            });
+            dialog.ShowDialog();
+            shown = box;
+            return dialog;
+        }
+
+        [Fact]
+        public void CountTypedWithinMaxIsSavedAndLeavesTheDefault()
+        {
+            Ui.Run(() =>
+            {
+                CountOptionsDialog d = SaveCount(10, "4", false, out string shown);
+                Assert.Equal("10", shown);
+                Assert.Equal(4, d.MaxCount);
+                Assert.False(d.UseDefault);
+            });
+        }
+
+        [Theory]
+        [InlineData("25", 10)]
+        [InlineData("0", 1)]
+        [InlineData("four", 10)]
+        public void CountAboveMaxKeepsItZeroGivesOneAndNoNumberIsIgnored(string typed, int expected)
+        {
+            Ui.Run(() => Assert.Equal(expected, SaveCount(10, typed, false, out _).MaxCount));
+        }
+
+        [Fact]
+        public void CountUseDefaultFollowsTheRangeChoice()
+        {
+            Ui.Run(() =>
+            {
+                CountOptionsDialog d = SaveCount(10, "6", true, out _);
+                Assert.True(d.UseDefault);
+                Assert.Equal(6, d.MaxCount);
+                // Above 10 the box is not filled, so its text is no number and nothing was edited.
+                d = SaveCount(20, null, false, out string shown);
+                Assert.NotEqual("20", shown);
+                Assert.True(d.UseDefault);
+                Assert.Equal(20, d.MaxCount);
+            });
+        }
+
+        static string Pick(string path, Action<FileListPickerDialog, RadListControl> act, out string[] listed, List<string> lines = null)
+        {
+            FileListPickerDialog picker = new FileListPickerDialog();
+            if (lines != null) picker.Lines = lines;
+            string[] items = null;
+            bool shown = false;
+            picker.Load += (s, e) => shown = true;
+            if (act == null) picker.Load += (s, e) => picker.BeginInvoke(new Action(picker.Close));
+            else Ui.WhenShown<FileListPickerDialog>(d =>
+            {
+                RadListControl list = C<RadListControl>(d, "lstbxUserAgent");
+                items = list.Items.Select(i => i.Text).ToArray();
+                act(d, list);
+            }, f => f == picker);
+            string result = picker.LoadFileAndPick(path);
+            Assert.Equal(act != null, shown);
+            listed = items;
+            return result;
+        }
+
+        static string TempFile(string text)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        [Fact]
+        public void PickerListsTrimmedLinesAndGivesTheChosenOne()
+        {
+            string path = TempFile("  alpha \n\tbeta\n gamma \n");
+            Ui.Run(() =>
+            {
+                string result = Pick(path, (d, list) => { list.SelectedIndex = 1; Click(d, "btn_Start"); }, out string[] listed);
+                Assert.Equal(new[] { "alpha", "beta", "gamma" }, listed);
+                Assert.Equal("beta", result);
+            });
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void PickerDoubleClickAcceptsAndCancelOrNoChoiceGiveEmpty()
+        {
+            string path = TempFile("one\ntwo\n");
+            Ui.Run(() =>
+            {
+                Assert.Equal("two", Pick(path, (d, list) => { list.SelectedIndex = 1; Ui.Call(list, "OnDoubleClick", EventArgs.Empty); }, out _));
+                Assert.Equal("", Pick(path, (d, list) => { list.SelectedIndex = 0; Click(d, "btn_Cancel"); }, out _));
+                Assert.Equal("", Pick(path, (d, list) => { list.SelectedIndex = -1; Click(d, "btn_Start"); }, out _));
+            });
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void PickerGivesEmptyWithoutShowingForAMissingOrEmptyFile()
+        {
+            string empty = TempFile("");
+            string missing = empty + ".missing";
+            Ui.Run(() =>
+            {
+                Assert.Equal("", Pick(missing, null, out _));
+                Assert.Equal("", Pick(empty, null, out _));
+                // A failed open keeps the lines the caller gave.
+                Assert.Equal("kept", Pick(missing, (d, list) => { list.SelectedIndex = 0; Click(d, "btn_Start"); }, out string[] listed, new List<string> { "kept" }));
+                Assert.Equal(new[] { "kept" }, listed);
+            });
+            File.Delete(empty);
+        }
+
+        static object Prompt(Type type, bool save)
+        {
+            Form dialog = (Form)Activator.CreateInstance(type);
+            Ui.WhenShown<Form>(d =>
+            {
+                C<RadTextBox>(d, "txbCategoryz").Text = "News";
+                if (save) Click(d, "btn_Save"); else d.Close();
+            }, f => f == dialog);
+            return Ui.Call(dialog, "ShowAndGetText");
+        }
+
+        [Theory]
+        [InlineData(typeof(PromptDialog))]
+        [InlineData(typeof(TextInputDialog))]
+        public void PromptGivesTheTypedTextAfterSave(Type type)
+        {
+            Ui.Run(() => Assert.Equal("News", Prompt(type, true)));
+        }
+
+        [Theory]
+        [InlineData(typeof(PromptDialog))]
+        [InlineData(typeof(TextInputDialog))]
+        public void PromptClosedWithoutSaveGivesEmpty(Type type)
+        {
+            Ui.Run(() => Assert.Equal("", Prompt(type, false)));
+        }
+
+        static void Sites(Dictionary<string, BlogBase> list, params string[] names)
+        {
+            list.Clear();
+            foreach (string[] site in names.Select(n => (n + "=" + n + "1|" + n + "2").Split('='))) list[site[0]] = new BlogBase { name = site[0], Category = site[1] };
+        }
+
+        static void AllSites()
+        {
+            Sites(AllFunction.ListArticleClass, "a1", "a2");
+            Sites(AllFunction.ListSocialClass, "s1");
+            Sites(AllFunction.ListBookmarkClass, "k1", "k2");
+            Sites(AllFunction.ListPressClass, "p1= a | b|c ", "p2=x|y", "p3=");
+            Sites(AllFunction.ListBlogClass, "b1", "b2", "b3");
+        }
+
+        static SelectionDialog Select(SelectionDialog dialog, Action<SelectionDialog> act)
+        {
+            Ui.WhenShown<SelectionDialog>(act, f => f == dialog);
+            dialog.ShowDialog();
+            return dialog;
+        }
+
+        [Fact]
+        public void SelectionSubmitGivesBackTheChosenTexts()
+        {
+            Ui.Run(() =>
+            {
+                AllSites();
+                SelectionDialog d = Select(new SelectionDialog { Category = "FUNCTION_PRESS_RELEASE" }, f =>
+                {
+                    C<RadDropDownList>(f, "ddlCategory").SelectedIndex = 1;
+                    C<RadDropDownList>(f, "ddlSubCategory").SelectedIndex = 1;
+                    C<RadTextBox>(f, "txtEmail").Text = "me@x.org";
+                    C<RadTextBox>(f, "txtPassword").Text = "secret";
+                    Click(f, "btnOK");
+                });
+                Assert.Equal(new[] { "p2", "y", "me@x.org", "secret" }, new[] { d.FirstValue, d.SecondValue, d.ThirdValue, d.FourthValue });
+            });
+        }
+
+        [Theory]
+        [InlineData("FUNCTION_ARTICLE", "a1,a2", "")]
+        [InlineData("FUNCTION_SOCIAL_ARTICLE", "s1", "")]
+        [InlineData("FUNCTION_BOOKMARK", "k1,k2", "")]
+        [InlineData("FUNCTION_PRESS_RELEASE", "p1,p2,p3", "a,b,c")]
+        [InlineData("FUNCTION_BLOG", "b1,b2,b3", "")]
+        [InlineData("function_blog", "", "")]
+        public void SelectionListsTheSitesOfItsCategoryAndOnlyPressSitesHaveSubSites(string category, string sites, string subSites)
+        {
+            Ui.Run(() =>
+            {
+                AllSites();
+                string[] listed = null, subs = null;
+                Select(new SelectionDialog { Category = category }, f =>
+                {
+                    listed = Items(C<RadDropDownList>(f, "ddlCategory"));
+                    if (listed.Length > 0) C<RadDropDownList>(f, "ddlCategory").SelectedIndex = 0;
+                    subs = Items(C<RadDropDownList>(f, "ddlSubCategory"));
+                    f.Close();
+                });
+                Assert.Equal(sites.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), listed);
+                Assert.Equal(subSites.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), subs);
+            });
+        }
+
+        [Fact]
+        public void SelectionPreselectsTheGivenValuesAndEmptiesItsFields()
+        {
+            Ui.Run(() =>
+            {
+                AllSites();
+                SelectionDialog dialog = new SelectionDialog { Category = "FUNCTION_PRESS_RELEASE", FirstValue = "p1", SecondValue = "b", ThirdValue = "me@x.org", FourthValue = "pw" };
+                string[] shown = null, fields = null, subs = null;
+                Select(dialog, f =>
+                {
+                    subs = Items(C<RadDropDownList>(f, "ddlSubCategory"));
+                    shown = new[] { "ddlCategory", "ddlSubCategory" }.Select(n => C<RadDropDownList>(f, n).Text).Concat(new[] { "txtEmail", "txtPassword" }.Select(n => C<RadTextBox>(f, n).Text)).ToArray();
+                    fields = new[] { f.Category, f.FirstValue, f.SecondValue, f.ThirdValue, f.FourthValue };
+                    f.Close();
+                });
+                Assert.Equal(new[] { "a", "b", "c" }, subs);
+                Assert.Equal(new[] { "p1", "b", "me@x.org", "pw" }, shown);
+                Assert.All(fields, v => Assert.Equal("", v));
+            });
+        }
+
+        [Fact]
+        public void SelectionWithoutSubSitesShowsThePreviousSubSiteAsText()
+        {
+            Ui.Run(() =>
+            {
+                AllSites();
+                string sub = null;
+                SelectionDialog d = Select(new SelectionDialog { Category = "FUNCTION_BLOG", FirstValue = "b2", SecondValue = "my sub" }, f =>
+                {
+                    sub = C<RadDropDownList>(f, "ddlSubCategory").Text;
+                    Click(f, "btnOK");
+                });
+                Assert.Equal("my sub", sub);
+                Assert.Equal(new[] { "b2", "my sub" }, new[] { d.FirstValue, d.SecondValue });
+            });
+        }
+
+        static LogViewForm ShowLog(string key)
+        {
+            AllFunction.DicLog.Clear();
+            AllFunction.DicLog["run1"] = "line 1\r\nline 2";
+            AllFunction.DicLog["run2"] = "other";
+            LogViewForm form = new LogViewForm { LogKey = key };
+            form.Show();
+            Assert.True(Ui.PumpUntil(() => form.Text.EndsWith(key)));
+            return form;
+        }
+
+        [Fact]
+        public void LogViewShowsTheKeptLogTitledWithItsKey()
+        {
+            Ui.Run(() =>
+            {
+                LogViewForm form = ShowLog("run1");
+                Assert.Equal(ResourceStrings.GetString(-122356464) + "run1", form.Text);
+                Assert.Equal("line 1\r\nline 2", C<RadTextBox>(form, "logTextBox").Text);
+                Ui.Call(form, "ProcessDialogKey", Keys.Escape);
+                Assert.False(form.Visible);
+            });
+        }
+
+        [Fact]
+        public void LogViewLeavesTheBoxEmptyForAKeyWithoutEntry()
+        {
+            Ui.Run(() =>
+            {
+                LogViewForm form = ShowLog("run3");
+                Assert.Equal(ResourceStrings.GetString(-122356464) + "run3", form.Text);
+                Assert.Equal("", C<RadTextBox>(form, "logTextBox").Text);
+            });
+        }
+
+        [Fact]
+        public void ErrorDialogShowsTheMessageUntilOkStopsItsTimer()
+        {
+            Ui.Run(() =>
+            {
+                AllFunction.ErrorMessage = "Timed out";
+                ErrorDialog dialog = new ErrorDialog();
+                string[] shown = null;
+                bool ticking = false;
+                Ui.WhenShown<ErrorDialog>(d =>
+                {
+                    shown = new[] { d.Text, C<RadLabel>(d, "sbErrorMessage").Text };
+                    ticking = C<Timer>(d, "tmerror").Enabled;
+                    Click(d, "OKButton");
+                }, f => f == dialog);
+                dialog.ShowDialog();
+                Assert.Equal(new[] { "Connection error!", "Timed out" }, shown);
+                Assert.True(ticking);
+                Assert.False(C<Timer>(dialog, "tmerror").Enabled);
+                Ui.PumpUntil(() => dialog.Visible, 1500);
+                Assert.False(dialog.Visible);
+            });
+        }
+
+        [Fact]
+        public void ErrorDialogWithEmptyMessageLeavesLabelAndCaptionBlank()
+        {
+            Ui.Run(() =>
+            {
+                AllFunction.ErrorMessage = "";
+                ErrorDialog dialog = new ErrorDialog();
+                dialog.Show();
+                Assert.Equal(new[] { "", "" }, new[] { dialog.Text, C<RadLabel>(dialog, "sbErrorMessage").Text });
+            });
+        }
+    }
+}
