@@ -120,12 +120,7 @@ namespace App.Tests
             return result;
         }
 
-        static string TempFile(string text)
-        {
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, text);
-            return path;
-        }
+        static string TempFile(string text) { string path = Path.GetTempFileName(); File.WriteAllText(path, text); return path; }
 
         [Fact]
         public void PickerListsTrimmedLinesAndGivesTheChosenOne()
@@ -211,12 +206,7 @@ namespace App.Tests
             Sites(AllFunction.ListBlogClass, "b1", "b2", "b3");
         }
 
-        static SelectionDialog Select(SelectionDialog dialog, Action<SelectionDialog> act)
-        {
-            Ui.WhenShown<SelectionDialog>(act, f => f == dialog);
-            dialog.ShowDialog();
-            return dialog;
-        }
+        static SelectionDialog Select(SelectionDialog dialog, Action<SelectionDialog> act) { Ui.WhenShown(act, f => f == dialog); dialog.ShowDialog(); return dialog; }
 
         [Fact]
         public void SelectionSubmitGivesBackTheChosenTexts()
@@ -272,7 +262,7 @@ namespace App.Tests
                 Select(dialog, f =>
                 {
                     subs = Items(C<RadDropDownList>(f, "ddlSubCategory"));
-                    shown = new[] { "ddlCategory", "ddlSubCategory" }.Select(n => C<RadDropDownList>(f, n).Text).Concat(new[] { "txtEmail", "txtPassword" }.Select(n => C<RadTextBox>(f, n).Text)).ToArray();
+                    shown = new[] { "ddlCategory", "ddlSubCategory", "txtEmail", "txtPassword" }.Select(n => C<Control>(f, n).Text).ToArray();
                     fields = new[] { f.Category, f.FirstValue, f.SecondValue, f.ThirdValue, f.FourthValue };
                     f.Close();
                 });

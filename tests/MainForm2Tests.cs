@@ -22,14 +22,15 @@ namespace App.Tests
         }
 
         /// <summary>
-        /// Shows the form as its caller does; its Load stops at the hidden row filter.
+        /// Loads the form as its caller does; Load stops at the hidden row filter, before the grid
+        /// is bound (Mono then disposes a form being shown, so Load is raised here without it).
         /// </summary>
         static MainForm2 ShowEntries(bool allowDuplicates)
         {
             Entries.Clear();
             MainForm2 form = new MainForm2 { CurrentUser = "user", CurrentGroup = "group" };
-            Exception stop = Record.Exception(() => form.Show());
-            Assert.IsAssignableFrom<EvaluateException>(stop);
+            Assert.Throws<FormatException>(() => Ui.Call(form, "MainForm2_Load", form, EventArgs.Empty));
+            Assert.Null(Ui.Get<RadGridView>(form, "entriesGrid").DataSource);
             Ui.Get<RadCheckBox>(form, "allowDuplicatesCheckBox").Checked = allowDuplicates;
             return form;
         }

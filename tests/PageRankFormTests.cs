@@ -185,6 +185,7 @@ namespace App.Tests
                 Assert.True(Ui.PumpUntil(() => !worker.IsAlive));
                 RadTextBox log = Ui.Get<RadTextBox>(form, "radTextBox1");
                 Assert.Equal("a.com PR 3", log.Text.Trim());
+                Ui.Get<RadPageView>(form, "radPageView1").SelectedPage = Ui.Get<RadPageViewPage>(form, "radPageViewPage3");
                 Ui.Get<RadButton>(form, "radButton3").PerformClick();
                 Assert.Equal(string.Empty, log.Text);
             });

@@ -35,7 +35,7 @@ namespace App.Tests
 
         static string Root()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.GetDirectoryName(typeof(RankServer).Assembly.Location);
             while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
             return dir;
         }

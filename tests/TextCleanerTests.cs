@@ -54,7 +54,7 @@ namespace App.Tests
             {
                 "http://one.com" + a + "x" + b + "y",
                 "http://two.com" + b + "x",
-                "ab" + a + f + "http://x.com" + b + "z", // first marker at 2 ends the chain uncut
+                "ab" + a + "http://x.com" + b + f,       // first marker at 2 ends the chain uncut
                 "http://four.com" + f + "q" + d + "r",
                 "http://five.com" + c + f,               // filter marker only past the cut
                 "http://one.com" + c + "w",

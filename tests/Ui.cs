@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -14,6 +15,7 @@ namespace App.Tests
     static class Ui
     {
         static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
+        static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
 
         static Ui()
         {
@@ -33,6 +35,8 @@ namespace App.Tests
                 catch (Exception e) { error = e; }
                 finally
                 {
+                    foreach (System.Windows.Forms.Timer timer in timers) timer.Dispose();
+                    timers.Clear();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
                     done.Set();
                 }
@@ -47,6 +51,7 @@ namespace App.Tests
         public static void WhenShown<T>(Action<T> action, Func<T, bool> match = null) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
