@@ -18,7 +18,7 @@ namespace App.Tests
 
         static IEnumerable<string> Texts(Control c) { return new[] { c.Text }.Concat(c.Controls.Cast<Control>().SelectMany(Texts)); }
 
-        static string[] Items(RadDropDownList list) { return list.Items.Select(i => i.Text).ToArray(); }
+        static string[] Items(RadDropDownList list) { return Enumerable.Range(0, list.Items.Count).Select(i => list.Items[i].Text).ToArray(); }
 
         // Assertions run after the modal loop ends: the actions only record what they see.
         [Fact]
@@ -111,7 +111,7 @@ namespace App.Tests
             else Ui.WhenShown<FileListPickerDialog>(d =>
             {
                 RadListControl list = C<RadListControl>(d, "lstbxUserAgent");
-                items = list.Items.Select(i => i.Text).ToArray();
+                items = list.Items.Cast<object>().Select(i => i.ToString()).ToArray();
                 act(d, list);
             }, f => f == picker);
             string result = picker.LoadFileAndPick(path);
@@ -156,8 +156,8 @@ namespace App.Tests
             Ui.Run(() =>
             {
                 Assert.Equal("", Pick(missing, null, out _));
-                Assert.Equal("", Pick(empty, null, out _));
-                // A failed open keeps the lines the caller gave.
+                // An opened file replaces the lines the caller gave, a failed open keeps them.
+                Assert.Equal("", Pick(empty, null, out _, new List<string> { "old" }));
                 Assert.Equal("kept", Pick(missing, (d, list) => { list.SelectedIndex = 0; Click(d, "btn_Start"); }, out string[] listed, new List<string> { "kept" }));
                 Assert.Equal(new[] { "kept" }, listed);
             });

@@ -25,8 +25,7 @@ namespace App.Tests
         static PageRankForm ShowMain()
         {
             AllFunction.ListPRClass.Clear();
-            AllFunction.ListSocialClass.Clear();
-            AllFunction.ListEduClass.Clear();
+            foreach (var list in typeof(AllFunction).GetFields().Select(f => f.GetValue(null)).OfType<System.Collections.Generic.Dictionary<string, BlogBase>>()) list.Clear();
             Ranks.Clear();
             PageRankForm form = new PageRankForm();
             form.Show();
