@@ -9,7 +9,7 @@ namespace Telerik.WinControls
 {
     public enum ElementVisibility { Visible, Hidden, Collapsed }
 
-    public enum RadMessageIcon { None, Info, Question, Exclamation, Error }
+    public enum RadMessageIcon { Info, Exclamation, Error }
 
     /// <summary>The element at the root of a control: keeps the values the designers set.</summary>
     public class VisualElement
@@ -38,7 +38,7 @@ namespace Telerik.WinControls
         }
     }
 
-    /// <summary>A modal message box with its caption, text and buttons.</summary>
+    /// <summary>A modal message box with its caption, text and an OK button.</summary>
     public static class RadMessageBox
     {
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, RadMessageIcon icon)
@@ -52,23 +52,10 @@ namespace Telerik.WinControls
                 box.ClientSize = new Size(360, 110);
                 Label label = new Label { Text = text, Location = new Point(12, 12), Size = new Size(336, 50) };
                 box.Controls.Add(label);
-                DialogResult[] results;
-                switch (buttons)
-                {
-                    case MessageBoxButtons.OKCancel: results = new[] { DialogResult.OK, DialogResult.Cancel }; break;
-                    case MessageBoxButtons.YesNo: results = new[] { DialogResult.Yes, DialogResult.No }; break;
-                    case MessageBoxButtons.YesNoCancel: results = new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }; break;
-                    case MessageBoxButtons.RetryCancel: results = new[] { DialogResult.Retry, DialogResult.Cancel }; break;
-                    case MessageBoxButtons.AbortRetryIgnore: results = new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore }; break;
-                    default: results = new[] { DialogResult.OK }; break;
-                }
-                for (int i = 0; i < results.Length; i++)
-                {
-                    Button button = new Button { Text = results[i].ToString(), DialogResult = results[i] };
-                    button.Location = new Point(box.ClientSize.Width - (results.Length - i) * 84, 76);
-                    box.Controls.Add(button);
-                    if (i == 0) box.AcceptButton = button;
-                }
+                // The program only asks for an OK box.
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(272, 76) };
+                box.Controls.Add(ok);
+                box.AcceptButton = box.CancelButton = ok;
                 return box.ShowDialog();
             }
         }
@@ -77,7 +64,7 @@ namespace Telerik.WinControls
 
 namespace Telerik.WinControls.Enumerations
 {
-    public enum ToggleState { Off, On, Indeterminate }
+    public enum ToggleState { Off, On }
 }
 
 namespace Telerik.WinControls.Layouts
