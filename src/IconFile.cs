@@ -426,6 +426,7 @@ internal sealed partial class IconFile : IDisposable
 
   public void SetImages(IconImageList images)
   {
+    this.icons = images;
   }
 
   /// <summary>

@@ -90,6 +90,21 @@ namespace App.Tests
     }
 
     [Fact]
+    public void SetImagesOnANewIconFileSavesThoseImages()
+    {
+      string saved = Path.Combine (dir, "set.ico");
+      using (var source = new IconFile (WriteIco ("set-source.ico")))
+      using (var file = new IconFile ())
+      {
+        file.SetImages (source.GetImages ());
+        file.Save (saved);
+      }
+
+      using (var reopened = new IconFile (saved))
+        Assert.Equal (new[] { small, large }, reopened.GetImages ().Select (Bytes));
+    }
+
+    [Fact]
     public void ToIconGivesAnIconOfAnImageSize()
     {
       using (var file = new IconFile (WriteIco ("toicon.ico")))
