@@ -126,6 +126,13 @@ namespace Telerik.WinControls.UI
         public RadMenuSeparatorItem()
         {
             Enabled = false;
+            DisplayStyle = ToolStripItemDisplayStyle.None;
+        }
+
+        /// <summary>Draws a separator line in place of the text.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.DrawLine(SystemPens.ControlDark, Width / 2, 4, Width / 2, Height - 4);
         }
     }
 
