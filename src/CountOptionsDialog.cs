@@ -34,7 +34,10 @@ public sealed partial class CountOptionsDialog : ThemedBaseForm
 
     private void CountOptionsDialog_Load(object sender, EventArgs e)
     {
+        // Filling the box is no edit, so the handler that selects rbtn_All is unhooked meanwhile.
+        numbSpin_Category.TextChanged -= numbSpin_Category_TextChanged;
         if (MaxCount <= 10) { numbSpin_Category.Text = MaxCount.ToString(); }
+        numbSpin_Category.TextChanged += numbSpin_Category_TextChanged;
     }
 
     private void numbSpin_Category_TextChanged(object sender, EventArgs e)

@@ -22,6 +22,7 @@ public sealed partial class FileListPickerDialog : Telerik.WinControls.UI.RadFor
   }
 
   public string LoadFileAndPick(string filePath) {
+    select_UserAgent = string.Empty;
     try {
       StreamReader SR = new StreamReader(filePath);
       string line = SR.ReadLine();
@@ -38,6 +39,7 @@ public sealed partial class FileListPickerDialog : Telerik.WinControls.UI.RadFor
     }
     catch { }
     if (Lines.Count > 0) {
+      lstbxUserAgent.Items.Clear();
       foreach (string item in Lines) {
         lstbxUserAgent.Items.Add(item);
       }

@@ -278,7 +278,7 @@ internal sealed partial class IconFile : IDisposable
             break;
 
           case ColorDepth.Depth8Bit:
-            id.ColorCount = 255;
+            id.ColorCount = 0;
             id.BitCount = 8;
             break;
 
@@ -367,7 +367,7 @@ internal sealed partial class IconFile : IDisposable
             break;
 
           case ColorDepth.Depth8Bit:
-            id.ColorCount = 255;
+            id.ColorCount = 0;
             id.BitCount = 8;
             break;
 

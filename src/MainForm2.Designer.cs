@@ -985,7 +985,7 @@ public sealed class MainForm2 : ThemedBaseForm
                     this.CurrentUser
                 });
             }
-            catch
+            catch (ConstraintException)
             {
                 continue;
             }
@@ -1060,6 +1060,10 @@ public sealed class MainForm2 : ThemedBaseForm
                     }
                     this.HasChanges = true;
                 }
+                else if (editForm.EditedValue != this.entriesGrid.SelectedRows[0].Cells[ResourceStrings.GetString(-122364634)].Value.ToString())
+                {
+                    this.HasChanges = true;
+                }
                 this.entriesGrid.SelectedRows[0].Cells[ResourceStrings.GetString(-122364634)].Value = editForm.EditedValue;
             }
         }
@@ -1095,8 +1099,9 @@ public sealed class MainForm2 : ThemedBaseForm
                 }
             }
         }
-        catch
+        catch (Exception ex)
         {
+            Telerik.WinControls.RadMessageBox.Show(ex.Message, ResourceStrings.GetString(-122382336), MessageBoxButtons.OK, RadMessageIcon.Error);
         }
         finally
         {
@@ -1115,7 +1120,16 @@ public sealed class MainForm2 : ThemedBaseForm
 
             if (this.saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                this.ExportToFile(this.saveFileDialog.FileName);
+                try
+                {
+                    this.ExportToFile(this.saveFileDialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    Telerik.WinControls.RadMessageBox.Show(ex.Message, ResourceStrings.GetString(-122382336), MessageBoxButtons.OK, RadMessageIcon.Error);
+
+                    return;
+                }
 
                 Telerik.WinControls.RadMessageBox.Show(ResourceStrings.GetString(-122382237), ResourceStrings.GetString(-122382336), MessageBoxButtons.OK, RadMessageIcon.Info);
 
@@ -1141,9 +1155,6 @@ public sealed class MainForm2 : ThemedBaseForm
             {
                 streamWriter.WriteLine(dataRow[ResourceStrings.GetString(-122364634)]);
             }
-        }
-        catch
-        {
         }
         finally
         {

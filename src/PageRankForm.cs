@@ -177,6 +177,10 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
     {
         // Lấy danh sách
         AllFunction.ListPRClass.Clear();
+
+        // Held while the queue is rebuilt, so a worker still running from an earlier run takes no
+        // job until the queue is whole; it then goes on with the new jobs.
+        Monitor.Enter(ListJob);
         ListJob.Clear();
 
         // Social
@@ -528,6 +532,7 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
                 ListJob.Add(blogPR);
             }
         }
+        Monitor.Exit(ListJob);
 
         // Resets progress and empties the rank table, so the grid starts blank for the new run.
         // The bar's maximum becomes the number of distinct sites.
@@ -535,7 +540,8 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
         this.ds.Tables[ResourceStrings.GetString(-122364738)].Clear();
 
         // khởi động Thread cho PR
-        AllFunction.ListThread.Clear();
+        // Threads still running from an earlier run stay listed, so Stop and closing abort them too.
+        AllFunction.ListThread.RemoveAll(thread => !thread.IsAlive);
         pgBar.Maximum = AllFunction.ListPRClass.Count;
 
         // The thread count is min(sites, MaxThread). With 250 sites and MaxThread 20 it starts 20
@@ -560,9 +566,9 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
 
                 // Background threads do not keep the process alive after the form and application
                 // exit.
-                AllFunction.ListThread[i].IsBackground = true;
+                AllFunction.ListThread[AllFunction.ListThread.Count - 1].IsBackground = true;
 
-                AllFunction.ListThread[i].Start();
+                AllFunction.ListThread[AllFunction.ListThread.Count - 1].Start();
             }
             catch { }
         }
@@ -630,6 +636,8 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
         var frm = new CaptchaSettingsForm();
 
         frm.ShowDialog();
+
+        frm.Dispose();
     }
     #endregion
 
@@ -682,7 +690,16 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
 
             if (sfdExport.ShowDialog() == DialogResult.OK)
             {
-                this.Export(sfdExport.FileName);
+                try
+                {
+                    this.Export(sfdExport.FileName);
+                }
+                catch (Exception ex)
+                {
+                    RadMessageBox.Show(ex.Message, "RSITR| So nangao", MessageBoxButtons.OK, RadMessageIcon.Error);
+
+                    return;
+                }
 
                 RadMessageBox.Show("Export thành công", "RSITR| So nangao", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -697,8 +714,8 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
     #region //Export
     /// <summary>
     /// Writes one "site|rank" line per row in view order, replacing any existing file because
-    /// append is false. Any exception is swallowed, so a partial file may be left, and the writer
-    /// is always closed in finally.
+    /// append is false. An exception goes on to the caller, which shows it in place of the success
+    /// message, and the writer is always closed in finally.
     /// </summary>
     void Export(string StrPath)
     {
@@ -715,7 +732,6 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
                 myStreamWriter.WriteLine(drow[ResourceStrings.GetString(-122364756)] + "|" + drow[ResourceStrings.GetString(-122364732)]);
             }
         }
-        catch { }
         finally
         {
             if (myStreamWriter != null)

@@ -102,6 +102,10 @@ public class DialogTests
             CountOptionsDialog d = SaveCount(10, "6", true, out _);
             Assert.Equal(6, d.MaxCount);
             Assert.True(d.UseDefault);
+            // Filling the box on load is no edit.
+            d = SaveCount(10, null, false, out _);
+            Assert.Equal(10, d.MaxCount);
+            Assert.True(d.UseDefault);
             // Above 10 the box is not filled, so nothing is edited and its text is no number.
             d = SaveCount(20, null, false, out string shown);
             Assert.NotEqual("20", shown);

@@ -81,6 +81,19 @@ namespace App.Tests
         }
 
         [Fact]
+        public void AddWithoutAUserFailsAndAddsNothing()
+        {
+            Ui.Run(() =>
+            {
+                MainForm2 form = ShowEntries(false);
+                form.CurrentUser = null;
+                Assert.Throws<NoNullAllowedException>(() => Add(form, "Alpha"));
+                Assert.Empty(Values());
+                Assert.False(form.HasChanges);
+            });
+        }
+
+        [Fact]
         public void AddSeveralAddsOneEntryALine()
         {
             Ui.Run(() =>
@@ -115,6 +128,7 @@ namespace App.Tests
                 Ui.Call(form, "ImportFromFile", input);
                 Assert.Equal(new[] { "x.com", "y.com" }, Values());
                 Ui.Call(form, "ExportToFile", output);
+                Assert.ThrowsAny<IOException>(() => Ui.Call(form, "ExportToFile", Path.Combine(output, "x.txt")));
             });
             Assert.Equal(new[] { "x.com", "y.com" }, File.ReadAllLines(output));
             File.Delete(input);

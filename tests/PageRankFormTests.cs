@@ -105,9 +105,11 @@ namespace App.Tests
                     AllFunction.ListSocialClass.Add("a", new BlogBase { name = "a.com" });
                     Click(form, "radMenuItem2");
                     Assert.True(AllFunction.isRun);
+                    Thread[] first = AllFunction.ListThread.ToArray();
+                    Click(form, "radMenuItem2");
                     Click(form, "radMenuItem5");
                     Assert.False(AllFunction.isRun);
-                    Assert.True(Ui.PumpUntil(() => !AllFunction.ListThread.Any(t => t.IsAlive)));
+                    Assert.True(Ui.PumpUntil(() => !AllFunction.ListThread.Concat(first).Any(t => t.IsAlive)));
 
                     Click(form, "radMenuItem2");
                     form.Close();
@@ -150,6 +152,7 @@ namespace App.Tests
                 Ranks.Rows.Add("a.com", 2);
                 Ranks.Rows.Add("b.com", 4);
                 Ui.Call(form, "Export", path);
+                Assert.ThrowsAny<IOException>(() => Ui.Call(form, "Export", Path.Combine(path, "x.txt")));
             });
             Assert.Equal(new[] { "a.com|2", "b.com|4" }, File.ReadAllLines(path));
             File.Delete(path);
