@@ -731,57 +731,57 @@ public sealed class TextCleanerForm : RadForm
         urlList1.Clear();
         // The same separator splits the input and rejoins the output, so the result keeps one
         // entry per line.
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
         // RemoveEmptyEntries drops empty pieces between separators. An empty box yields no lines,
         // and the box is then set to an empty string.
-        string[] lines = urlTextBox1.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] lines = urlTextBox1.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
-            string dell = line;
+            string url = line;
             // When the line ends with the end marker (key -122367956), the last character is
             // removed. This makes the last-occurrence search below look past the marker at the
             // very end.
-            if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+            if (url.EndsWith(ResourceStrings.GetString(-122367956)))
             {
-                dell = dell.Substring(0, dell.Length - 1);
+                url = url.Substring(0, url.Length - 1);
             }
             int index = 0;
 
             // Keeps everything before the last remaining end marker. A hit at index 7 or lower is
             // ignored and the line stays whole; a last hit at index 20, for example, keeps
             // characters 0 to 19.
-            index = dell.LastIndexOf(ResourceStrings.GetString(-122367956));
+            index = url.LastIndexOf(ResourceStrings.GetString(-122367956));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
             // Blank or whitespace-only results are skipped, and only the first copy of a repeated
             // result is kept. The key itself is not trimmed, so "abc" and "abc " count as
             // different entries.
-            if (!urlList1.ContainsKey(dell) && dell.Trim().Length > 0)
+            if (!urlList1.ContainsKey(url) && url.Trim().Length > 0)
             {
-                urlList1.Add(dell, false);
+                urlList1.Add(url, false);
             }
         }
 
         // The separator goes only between keys, so the output has no leading or trailing
         // separator, and a single key is written alone.
-        string retString1 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList1.Keys)
         {
-            if (retString1.Length == 0)
+            if (result.Length == 0)
             {
-                retString1 = str;
+                result = str;
             }
             else
             {
-                retString1 = retString1 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
         // Writing back replaces the pasted input in the same box, so the original lines are lost
         // once the routine runs.
-        urlTextBox1.Text = retString1;
+        urlTextBox1.Text = result;
 
     }
 
@@ -791,73 +791,73 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList2()
     {
         urlList2.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox2.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox2.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
-            string dell = line;
-            if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+            string url = line;
+            if (url.EndsWith(ResourceStrings.GetString(-122367956)))
             {
-                dell = dell.Substring(0, dell.Length - 1);
+                url = url.Substring(0, url.Length - 1);
             }
             int index = 0;
             // Each marker is searched only in what the earlier cuts left. A first hit at index 7
             // or lower is ignored for that marker even if a later hit exists. For example, first
             // hits at 30 for this marker and at 12 for the next give a cut at 30 and then at 12,
             // leaving characters 0 to 11.
-            index = dell.IndexOf(ResourceStrings.GetString(-122359852));
+            index = url.IndexOf(ResourceStrings.GetString(-122359852));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359842));
+            index = url.IndexOf(ResourceStrings.GetString(-122359842));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359857));
+            index = url.IndexOf(ResourceStrings.GetString(-122359857));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359838));
+            index = url.IndexOf(ResourceStrings.GetString(-122359838));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359918));
+            index = url.IndexOf(ResourceStrings.GetString(-122359918));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
             // After the marker cuts, everything from the last end marker onward is also dropped,
             // under the same index-7 guard. A line with no end marker past index 7 keeps whatever
             // the marker cuts left.
-            index = dell.LastIndexOf(ResourceStrings.GetString(-122367956));
+            index = url.LastIndexOf(ResourceStrings.GetString(-122367956));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            if (!urlList2.ContainsKey(dell) && dell.Trim().Length > 0)
+            if (!urlList2.ContainsKey(url) && url.Trim().Length > 0)
             {
-                urlList2.Add(dell, false);
+                urlList2.Add(url, false);
             }
         }
 
-        string retString2 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList2.Keys)
         {
-            if (retString2.Length == 0)
+            if (result.Length == 0)
             {
-                retString2 = str;
+                result = str;
             }
             else
             {
-                retString2 = retString2 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox2.Text = retString2;
+        urlTextBox2.Text = result;
     }
 
     /// <summary>
@@ -867,79 +867,79 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList3()
     {
         urlList3.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox3.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox3.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
-            string dell = line;
-            if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+            string url = line;
+            if (url.EndsWith(ResourceStrings.GetString(-122367956)))
             {
-                dell = dell.Substring(0, dell.Length - 1);
+                url = url.Substring(0, url.Length - 1);
             }
 
             int index = 0;
             // These cuts follow the same first-hit and index-7 rules as CleanList2; each search
             // runs only on the text the previous cut left.
-            index = dell.IndexOf(ResourceStrings.GetString(-122359910));
+            index = url.IndexOf(ResourceStrings.GetString(-122359910));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359932));
+            index = url.IndexOf(ResourceStrings.GetString(-122359932));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359888));
+            index = url.IndexOf(ResourceStrings.GetString(-122359888));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359918));
+            index = url.IndexOf(ResourceStrings.GetString(-122359918));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359879));
+            index = url.IndexOf(ResourceStrings.GetString(-122359879));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
-            index = dell.IndexOf(ResourceStrings.GetString(-122359899));
+            index = url.IndexOf(ResourceStrings.GetString(-122359899));
             if (index > 7)
             {
-                dell = dell.Substring(0, index);
+                url = url.Substring(0, index);
             }
 
             // Unlike tabs 1 and 2, this cut also trims surrounding whitespace, but only when the
             // cut happens; otherwise the key keeps any spaces it had.
-            index = dell.LastIndexOf(ResourceStrings.GetString(-122367956));
+            index = url.LastIndexOf(ResourceStrings.GetString(-122367956));
             if (index > 7)
             {
-                dell = dell.Substring(0, index).Trim();
+                url = url.Substring(0, index).Trim();
             }
 
-            if (!urlList3.ContainsKey(dell) && dell.Trim().Length > 0)
+            if (!urlList3.ContainsKey(url) && url.Trim().Length > 0)
             {
-                urlList3.Add(dell, false);
+                urlList3.Add(url, false);
             }
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList3.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox3.Text = retString3;
+        urlTextBox3.Text = result;
     }
 
     /// <summary>
@@ -949,26 +949,26 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList4()
     {
         urlList4.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox4.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox4.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             // Each line runs inside a try with an empty catch, so a line that throws is dropped
             // silently and the loop carries on. CleanList1 to CleanList3 have no such guard.
             try
             {
-                string dell = line;
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                string url = line;
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
                 int index = 0;
                 // The primary marker cuts only when it is found past index 7; every other case,
                 // including a hit at index 0 to 7, falls through to the else branch.
-                index = dell.IndexOf(ResourceStrings.GetString(-122359978));
+                index = url.IndexOf(ResourceStrings.GetString(-122359978));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
                 else
                 {
@@ -977,42 +977,42 @@ public sealed class TextCleanerForm : RadForm
                     // guard, so any hit counts. A hit at index 0 empties the line, which the blank
                     // check then drops. For example, no primary marker and a last hit of the
                     // second marker at 15 keeps characters 0 to 14.
-                    index = dell.LastIndexOf(ResourceStrings.GetString(-122359996));
+                    index = url.LastIndexOf(ResourceStrings.GetString(-122359996));
                     if (index < 0)
                     {
-                        index = dell.IndexOf(ResourceStrings.GetString(-122359950));
+                        index = url.IndexOf(ResourceStrings.GetString(-122359950));
                     }
                     if (index > -1)
                     {
-                        dell = dell.Substring(0, index);
+                        url = url.Substring(0, index);
                     }
                 }
                 // Four more first-hit cuts with the index-7 guard follow; this tab does no
                 // end-marker cut afterwards.
-                index = dell.IndexOf(ResourceStrings.GetString(-122359899));
+                index = url.IndexOf(ResourceStrings.GetString(-122359899));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359937));
+                index = url.IndexOf(ResourceStrings.GetString(-122359937));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359955));
+                index = url.IndexOf(ResourceStrings.GetString(-122359955));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359918));
+                index = url.IndexOf(ResourceStrings.GetString(-122359918));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
-                if (!urlList4.ContainsKey(dell) && dell.Trim().Length > 0)
+                if (!urlList4.ContainsKey(url) && url.Trim().Length > 0)
                 {
-                    urlList4.Add(dell, false);
+                    urlList4.Add(url, false);
                 }
             }
             catch
@@ -1021,20 +1021,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList4.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox4.Text = retString3;
+        urlTextBox4.Text = result;
     }
 
     /// <summary>
@@ -1044,63 +1044,63 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList5()
     {
         urlList5.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox5.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox5.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
             {
-                string dell = line;
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                string url = line;
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
                 int index = 0;
                 // Only a hit past index 7 cuts here; otherwise the unguarded fallback below
                 // applies, with the same index-0 case as in CleanList4.
-                index = dell.IndexOf(ResourceStrings.GetString(-122360037));
+                index = url.IndexOf(ResourceStrings.GetString(-122360037));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
                 else
                 {
-                    index = dell.LastIndexOf(ResourceStrings.GetString(-122359996));
+                    index = url.LastIndexOf(ResourceStrings.GetString(-122359996));
                     if (index < 0)
                     {
-                        index = dell.IndexOf(ResourceStrings.GetString(-122359950));
+                        index = url.IndexOf(ResourceStrings.GetString(-122359950));
                     }
                     if (index > -1)
                     {
-                        dell = dell.Substring(0, index);
+                        url = url.Substring(0, index);
                     }
                 }
                 // Four first-hit cuts with the guard. The last one (key -122360007) is used only
                 // by this tab.
-                index = dell.IndexOf(ResourceStrings.GetString(-122359838));
+                index = url.IndexOf(ResourceStrings.GetString(-122359838));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360056));
+                index = url.IndexOf(ResourceStrings.GetString(-122360056));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359918));
+                index = url.IndexOf(ResourceStrings.GetString(-122359918));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360007));
+                index = url.IndexOf(ResourceStrings.GetString(-122360007));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
-                if (!urlList5.ContainsKey(dell) && dell.Trim().Length > 0)
+                if (!urlList5.ContainsKey(url) && url.Trim().Length > 0)
                 {
-                    urlList5.Add(dell, false);
+                    urlList5.Add(url, false);
                 }
             }
             catch
@@ -1109,20 +1109,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList5.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox5.Text = retString3;
+        urlTextBox5.Text = result;
     }
 
     /// <summary>
@@ -1132,56 +1132,56 @@ public sealed class TextCleanerForm : RadForm
     private void RemoveMatches6()
     {
         urlList6.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox6.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox6.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
             {
                 // No trailing end marker is removed here; lines enter the chain exactly as pasted.
-                string dell = line;
+                string url = line;
                 int index = 0;
                 // The four markers form a fallback chain, not a sequence: each next marker is
                 // tried only while index is negative, that is, only when the previous marker was
                 // absent. A hit at index 0 to 7 stops the chain without cutting. For example, if
                 // the first marker is absent (-1) and the second is found at 3, the line stays
                 // whole and the last two markers are not tried.
-                index = dell.IndexOf(ResourceStrings.GetString(-122359899));
+                index = url.IndexOf(ResourceStrings.GetString(-122359899));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
                 if (index < 0)
                 {
-                    index = dell.IndexOf(ResourceStrings.GetString(-122360017));
+                    index = url.IndexOf(ResourceStrings.GetString(-122360017));
                     if (index > 7)
                     {
-                        dell = dell.Substring(0, index);
+                        url = url.Substring(0, index);
                     }
                 }
                 if (index < 0)
                 {
-                    index = dell.IndexOf(ResourceStrings.GetString(-122360098));
+                    index = url.IndexOf(ResourceStrings.GetString(-122360098));
                     if (index > 7)
                     {
-                        dell = dell.Substring(0, index);
+                        url = url.Substring(0, index);
                     }
                 }
                 if (index < 0)
                 {
-                    index = dell.IndexOf(ResourceStrings.GetString(-122360080));
+                    index = url.IndexOf(ResourceStrings.GetString(-122360080));
                     if (index > 7)
                     {
-                        dell = dell.Substring(0, index);
+                        url = url.Substring(0, index);
                     }
                 }
 
                 // Keeps only results that do not contain the filter marker (key -122360067). The
                 // test runs on the cut text, so a filter marker that appeared only beyond the cut
                 // does not exclude the line.
-                if (!urlList6.ContainsKey(dell) && dell.Trim().Length > 0 && !dell.Contains(ResourceStrings.GetString(-122360067)))
+                if (!urlList6.ContainsKey(url) && url.Trim().Length > 0 && !url.Contains(ResourceStrings.GetString(-122360067)))
                 {
-                    urlList6.Add(dell, false);
+                    urlList6.Add(url, false);
                 }
             }
             catch
@@ -1190,20 +1190,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList6.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox6.Text = retString3;
+        urlTextBox6.Text = result;
     }
 
     /// <summary>
@@ -1214,48 +1214,48 @@ public sealed class TextCleanerForm : RadForm
     {
         // Clears the dictionary that RemoveMatches6 also uses.
         urlList6.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox6.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox6.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
             {
-                string dell = line;
+                string url = line;
                 int index = 0;
-                index = dell.IndexOf(ResourceStrings.GetString(-122359899));
+                index = url.IndexOf(ResourceStrings.GetString(-122359899));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
                 if (index < 0)
                 {
-                    index = dell.IndexOf(ResourceStrings.GetString(-122360017));
+                    index = url.IndexOf(ResourceStrings.GetString(-122360017));
                     if (index > 7)
                     {
-                        dell = dell.Substring(0, index);
+                        url = url.Substring(0, index);
                     }
                 }
                 if (index < 0)
                 {
-                    index = dell.IndexOf(ResourceStrings.GetString(-122360098));
+                    index = url.IndexOf(ResourceStrings.GetString(-122360098));
                     if (index > 7)
                     {
-                        dell = dell.Substring(0, index);
+                        url = url.Substring(0, index);
                     }
                 }
                 if (index < 0)
                 {
-                    index = dell.IndexOf(ResourceStrings.GetString(-122360080));
+                    index = url.IndexOf(ResourceStrings.GetString(-122360080));
                     if (index > 7)
                     {
-                        dell = dell.Substring(0, index);
+                        url = url.Substring(0, index);
                     }
                 }
 
                 // Only results whose cut text contains the filter marker are kept.
-                if (!urlList6.ContainsKey(dell) && dell.Trim().Length > 0 && dell.Contains(ResourceStrings.GetString(-122360067)))
+                if (!urlList6.ContainsKey(url) && url.Trim().Length > 0 && url.Contains(ResourceStrings.GetString(-122360067)))
                 {
-                    urlList6.Add(dell, false);
+                    urlList6.Add(url, false);
                 }
             }
             catch
@@ -1264,20 +1264,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList6.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox6.Text = retString3;
+        urlTextBox6.Text = result;
     }
 
     /// <summary>
@@ -1287,125 +1287,125 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList7()
     {
         urlList7.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox7.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox7.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
             {
-                string dell = line;
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                string url = line;
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
                 int index = 0;
                 // Cuts at the first hit past index 7, as in the other tabs.
-                index = dell.IndexOf(ResourceStrings.GetString(-122360037));
+                index = url.IndexOf(ResourceStrings.GetString(-122360037));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
                 // This marker is cut at its last hit, while tabs 9, 10 and 11 cut the same marker
                 // at its first hit, so earlier hits of it stay in the result here.
-                index = dell.LastIndexOf(ResourceStrings.GetString(-122359899));
+                index = url.LastIndexOf(ResourceStrings.GetString(-122359899));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
                 // Each following cut searches only the text the earlier cuts left, under the
                 // index-7 guard.
-                index = dell.IndexOf(ResourceStrings.GetString(-122359978));
+                index = url.IndexOf(ResourceStrings.GetString(-122359978));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359937));
+                index = url.IndexOf(ResourceStrings.GetString(-122359937));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360088));
+                index = url.IndexOf(ResourceStrings.GetString(-122360088));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360168));
+                index = url.IndexOf(ResourceStrings.GetString(-122360168));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360182));
+                index = url.IndexOf(ResourceStrings.GetString(-122360182));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360134));
+                index = url.IndexOf(ResourceStrings.GetString(-122360134));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359842));
+                index = url.IndexOf(ResourceStrings.GetString(-122359842));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359857));
+                index = url.IndexOf(ResourceStrings.GetString(-122359857));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360153));
+                index = url.IndexOf(ResourceStrings.GetString(-122360153));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360236));
+                index = url.IndexOf(ResourceStrings.GetString(-122360236));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360255));
+                index = url.IndexOf(ResourceStrings.GetString(-122360255));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360242));
+                index = url.IndexOf(ResourceStrings.GetString(-122360242));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359918));
+                index = url.IndexOf(ResourceStrings.GetString(-122359918));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360197));
+                index = url.IndexOf(ResourceStrings.GetString(-122360197));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360301));
+                index = url.IndexOf(ResourceStrings.GetString(-122360301));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360316));
+                index = url.IndexOf(ResourceStrings.GetString(-122360316));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
                 // The cuts can leave the end marker as the final text, so the last character is
                 // dropped once more when the line ends with it.
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
-                if (!urlList7.ContainsKey(dell) && dell.Trim().Length > 0)
+                if (!urlList7.ContainsKey(url) && url.Trim().Length > 0)
                 {
-                    urlList7.Add(dell, false);
+                    urlList7.Add(url, false);
                 }
             }
             catch
@@ -1413,20 +1413,20 @@ public sealed class TextCleanerForm : RadForm
             }
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList7.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox7.Text = retString3;
+        urlTextBox7.Text = result;
     }
 
     /// <summary>
@@ -1436,8 +1436,8 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList8()
     {
         urlList8.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox8.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox8.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
@@ -1449,89 +1449,89 @@ public sealed class TextCleanerForm : RadForm
                 {
                     continue;
                 }
-                string dell = line;
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                string url = line;
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
                 int index = 0;
                 // A primary marker used only by this tab, followed by twelve first-hit cuts that
                 // tab 7 also makes.
-                index = dell.IndexOf(ResourceStrings.GetString(-122360361));
+                index = url.IndexOf(ResourceStrings.GetString(-122360361));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359978));
+                index = url.IndexOf(ResourceStrings.GetString(-122359978));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359937));
+                index = url.IndexOf(ResourceStrings.GetString(-122359937));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360088));
+                index = url.IndexOf(ResourceStrings.GetString(-122360088));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360168));
+                index = url.IndexOf(ResourceStrings.GetString(-122360168));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360182));
+                index = url.IndexOf(ResourceStrings.GetString(-122360182));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360134));
+                index = url.IndexOf(ResourceStrings.GetString(-122360134));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359842));
+                index = url.IndexOf(ResourceStrings.GetString(-122359842));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359857));
+                index = url.IndexOf(ResourceStrings.GetString(-122359857));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359918));
+                index = url.IndexOf(ResourceStrings.GetString(-122359918));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360197));
+                index = url.IndexOf(ResourceStrings.GetString(-122360197));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360301));
+                index = url.IndexOf(ResourceStrings.GetString(-122360301));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360316));
+                index = url.IndexOf(ResourceStrings.GetString(-122360316));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
                 // As in CleanList7, this removes an end marker that a cut has left at the very
                 // end.
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
-                if (!urlList8.ContainsKey(dell) && dell.Trim().Length > 0)
+                if (!urlList8.ContainsKey(url) && url.Trim().Length > 0)
                 {
-                    urlList8.Add(dell, false);
+                    urlList8.Add(url, false);
                 }
             }
             catch
@@ -1540,20 +1540,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList8.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox8.Text = retString3;
+        urlTextBox8.Text = result;
     }
 
     /// <summary>
@@ -1562,51 +1562,51 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList9()
     {
         urlList9.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox9.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox9.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
             {
-                string dell = line;
+                string url = line;
                 // Same trailing-end-marker removal as the other tabs, written on one line.
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956))) { dell = dell.Substring(0, dell.Length - 1); }
+                if (url.EndsWith(ResourceStrings.GetString(-122367956))) { url = url.Substring(0, url.Length - 1); }
                 int index = 0;
                 // If a cut leaves the end marker as the last text, it stays, because this tab does
                 // not repeat the drop afterwards.
-                index = dell.IndexOf(ResourceStrings.GetString(-122359899));
+                index = url.IndexOf(ResourceStrings.GetString(-122359899));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359978));
+                index = url.IndexOf(ResourceStrings.GetString(-122359978));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360375));
+                index = url.IndexOf(ResourceStrings.GetString(-122360375));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360328));
+                index = url.IndexOf(ResourceStrings.GetString(-122360328));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360346));
+                index = url.IndexOf(ResourceStrings.GetString(-122360346));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359918));
+                index = url.IndexOf(ResourceStrings.GetString(-122359918));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                if (!urlList9.ContainsKey(dell) && dell.Trim().Length > 0)
+                if (!urlList9.ContainsKey(url) && url.Trim().Length > 0)
                 {
-                    urlList9.Add(dell, false);
+                    urlList9.Add(url, false);
                 }
             }
             catch
@@ -1615,20 +1615,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList9.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox9.Text = retString3;
+        urlTextBox9.Text = result;
     }
 
     /// <summary>
@@ -1638,74 +1638,74 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList10()
     {
         urlList10.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox10.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox10.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
             {
-                string dell = line;
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                string url = line;
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
                 int index = 0;
                 // Every cut here uses the index-7 guard, so a marker whose first hit falls at
                 // index 0 to 7 never shortens the line.
-                index = dell.IndexOf(ResourceStrings.GetString(-122359899));
+                index = url.IndexOf(ResourceStrings.GetString(-122359899));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360375));
+                index = url.IndexOf(ResourceStrings.GetString(-122360375));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360431));
+                index = url.IndexOf(ResourceStrings.GetString(-122360431));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359888));
+                index = url.IndexOf(ResourceStrings.GetString(-122359888));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359838));
+                index = url.IndexOf(ResourceStrings.GetString(-122359838));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360421));
+                index = url.IndexOf(ResourceStrings.GetString(-122360421));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360440));
+                index = url.IndexOf(ResourceStrings.GetString(-122360440));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360328));
+                index = url.IndexOf(ResourceStrings.GetString(-122360328));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360346));
+                index = url.IndexOf(ResourceStrings.GetString(-122360346));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359918));
+                index = url.IndexOf(ResourceStrings.GetString(-122359918));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
-                if (!urlList10.ContainsKey(dell) && dell.Trim().Length > 0)
+                if (!urlList10.ContainsKey(url) && url.Trim().Length > 0)
                 {
-                    urlList10.Add(dell, false);
+                    urlList10.Add(url, false);
                 }
             }
             catch
@@ -1714,20 +1714,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList10.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox10.Text = retString3;
+        urlTextBox10.Text = result;
     }
 
     /// <summary>
@@ -1737,54 +1737,54 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList11()
     {
         urlList11.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox11.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox11.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
             {
-                string dell = line;
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                string url = line;
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
                 int index = 0;
                 // Same guard and ordering rules as the other first-hit cuts; nothing removes an
                 // end marker left at the end.
-                index = dell.IndexOf(ResourceStrings.GetString(-122359978));
+                index = url.IndexOf(ResourceStrings.GetString(-122359978));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122359899));
+                index = url.IndexOf(ResourceStrings.GetString(-122359899));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360088));
+                index = url.IndexOf(ResourceStrings.GetString(-122360088));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360386));
+                index = url.IndexOf(ResourceStrings.GetString(-122360386));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360168));
+                index = url.IndexOf(ResourceStrings.GetString(-122360168));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360403));
+                index = url.IndexOf(ResourceStrings.GetString(-122360403));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
-                if (!urlList11.ContainsKey(dell) && dell.Trim().Length > 0)
+                if (!urlList11.ContainsKey(url) && url.Trim().Length > 0)
                 {
-                    urlList11.Add(dell, false);
+                    urlList11.Add(url, false);
                 }
             }
             catch
@@ -1793,20 +1793,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList11.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox11.Text = retString3;
+        urlTextBox11.Text = result;
     }
 
     /// <summary>
@@ -1815,40 +1815,40 @@ public sealed class TextCleanerForm : RadForm
     private void CleanList12()
     {
         urlList12.Clear();
-        string[] Array = new string[] { ResourceStrings.GetString(-122367965) };
-        string[] lines = urlTextBox12.Text.Split(Array, StringSplitOptions.RemoveEmptyEntries);
+        string[] separators = new string[] { ResourceStrings.GetString(-122367965) };
+        string[] lines = urlTextBox12.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         foreach (string line in lines)
         {
             try
             {
-                string dell = line;
-                if (dell.EndsWith(ResourceStrings.GetString(-122367956)))
+                string url = line;
+                if (url.EndsWith(ResourceStrings.GetString(-122367956)))
                 {
-                    dell = dell.Substring(0, dell.Length - 1);
+                    url = url.Substring(0, url.Length - 1);
                 }
 
                 int index = 0;
                 // Each cut applies only past index 7, so a line whose only hits fall at index 0 to
                 // 7 keeps its full length apart from the removed trailing end marker.
-                index = dell.IndexOf(ResourceStrings.GetString(-122360510));
+                index = url.IndexOf(ResourceStrings.GetString(-122360510));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360461));
+                index = url.IndexOf(ResourceStrings.GetString(-122360461));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
-                index = dell.IndexOf(ResourceStrings.GetString(-122360475));
+                index = url.IndexOf(ResourceStrings.GetString(-122360475));
                 if (index > 7)
                 {
-                    dell = dell.Substring(0, index);
+                    url = url.Substring(0, index);
                 }
 
-                if (!urlList12.ContainsKey(dell) && dell.Trim().Length > 0)
+                if (!urlList12.ContainsKey(url) && url.Trim().Length > 0)
                 {
-                    urlList12.Add(dell, false);
+                    urlList12.Add(url, false);
                 }
             }
             catch
@@ -1857,20 +1857,20 @@ public sealed class TextCleanerForm : RadForm
 
         }
 
-        string retString3 = string.Empty;
+        string result = string.Empty;
         foreach (string str in urlList12.Keys)
         {
-            if (retString3.Length == 0)
+            if (result.Length == 0)
             {
-                retString3 = str;
+                result = str;
             }
             else
             {
-                retString3 = retString3 + ResourceStrings.GetString(-122367965) + str;
+                result = result + ResourceStrings.GetString(-122367965) + str;
             }
         }
 
-        urlTextBox12.Text = retString3;
+        urlTextBox12.Text = result;
     }
 
     /// <summary>
