@@ -1003,19 +1003,15 @@ public sealed class MainForm2 : ThemedBaseForm
 
         if (inputDialog.EnteredText.Length > 0)
         {
-            string[] lines;
-
-            if ((lines = inputDialog.EnteredText.Split(new string[]
+            string[] lines = inputDialog.EnteredText.Split(new string[]
             {
                 ResourceStrings.GetString(-122367965)
-            }, StringSplitOptions.RemoveEmptyEntries)).Length > 0)
+            }, StringSplitOptions.RemoveEmptyEntries);
+
+            if (lines.Length > 0)
             {
-                string[] array = lines;
-
-                for (int i = 0; i < array.Length; i++)
+                foreach (string line in lines)
                 {
-                    string line = array[i];
-
                     if (line.Length > 0)
                     {
                         this.AddEntry(line);

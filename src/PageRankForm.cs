@@ -58,8 +58,6 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
         // Sends a log line to the UI thread. The strings are packed into a LogState, and Invoke
         // runs its Write synchronously on the form's thread, so a calling worker waits until the
         // write is done.
-        MethodInvoker md = null;
-
         LogState state = new LogState();
 
         state.message = linkPost;
@@ -77,14 +75,9 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
 
         try
         {
-            if (md == null)
-            {
-                md = new MethodInvoker(state.Write);
-            }
-
             // Any exception from Invoke, for example when the handle is already gone, is
             // swallowed, so a log call never brings down a worker.
-            this.Invoke(md);
+            this.Invoke(new MethodInvoker(state.Write));
         }
         catch { }
     }
@@ -546,23 +539,23 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
 
         // The thread count is min(sites, MaxThread). With 250 sites and MaxThread 20 it starts 20
         // workers; with 5 sites it starts 5; with none it starts no threads.
-        int MaxTheadd = AllFunction.ListPRClass.Count;
-        if (MaxTheadd > AllFunction.MaxThread) 
+        int threadCount = AllFunction.ListPRClass.Count;
+        if (threadCount > AllFunction.MaxThread) 
         {
-            MaxTheadd = AllFunction.MaxThread;
+            threadCount = AllFunction.MaxThread;
         }
 
         // Must be set before the threads start, or each ProcessData call would see the flag down
         // and return at once.
         AllFunction.isRun = true;
 
-        for (int i = 0; i < MaxTheadd; i++)
+        for (int i = 0; i < threadCount; i++)
         {
             try
             {
-                ThreadStart digisStart = new ThreadStart(ProcessData);
+                ThreadStart threadStart = new ThreadStart(ProcessData);
 
-                AllFunction.ListThread.Add(new Thread(digisStart));
+                AllFunction.ListThread.Add(new Thread(threadStart));
 
                 // Background threads do not keep the process alive after the form and application
                 // exit.
@@ -605,8 +598,6 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
         groupDescriptor.Format = "{0} {1}: {2} Site(s)";
 
         this.GridListLink.GroupDescriptors.Add(groupDescriptor);
-
-        return;
     }
     #endregion
 
@@ -750,14 +741,14 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
     }
     #endregion
 
-    #region //radMenuItem3_Click
+    #region //radMenuItem6_Click
     /// <summary>
     /// Bound to the "Kiểm tra PR" menu item. It downloads a list of records, each split into site
     /// and rank on "|", and replaces every row of the rank table with them. Where a site already
     /// has a PRBase in ListPRClass, its PR is updated too. For example, a record "a.com|3" adds the
     /// row (a.com, 3) and sets ListPRClass["a.com"].PR to 3.
     /// </summary>
-    private void radMenuItem3_Click(object sender, EventArgs e)
+    private void radMenuItem6_Click(object sender, EventArgs e)
     {
         this.Cursor = Cursors.WaitCursor;
 
@@ -1837,7 +1828,7 @@ public sealed partial class PageRankForm : ThemedBaseForm, BaseClass.MainForm
         this.radMenuItem6.Name = "radMenuItem6";
         this.radMenuItem6.Text = "Kiểm tra PR";
         this.radMenuItem6.Visibility = Telerik.WinControls.ElementVisibility.Visible;
-        this.radMenuItem6.Click += new System.EventHandler(this.radMenuItem3_Click);
+        this.radMenuItem6.Click += new System.EventHandler(this.radMenuItem6_Click);
         // 
         // PageRankForm
         // 

@@ -10,7 +10,7 @@ public sealed partial class PromptDialog : Telerik.WinControls.UI.RadForm
   /// <summary>
   /// Closing without Save leaves this empty for the caller.
   /// </summary>
-  private string CatAtegoryName = string.Empty;
+  private string CategoryName = string.Empty;
   public PromptDialog()
   {
           InitializeComponent();      
@@ -18,11 +18,11 @@ public sealed partial class PromptDialog : Telerik.WinControls.UI.RadForm
   public string ShowAndGetText()
   {  
       this.ShowDialog();
-    return CatAtegoryName; 
+    return CategoryName; 
   } 
   private void btn_Save_Click(object sender, EventArgs e)
   {
-    CatAtegoryName = txbCategoryz.Text; 
+    CategoryName = txbCategoryz.Text; 
     this.Close(); 
   }  
 }

@@ -116,7 +116,7 @@ public sealed class SelectionDialog : ThemedBaseForm
 		lblPassword.ForeColor = System.Drawing.Color.Black;
 		lblPassword.Location = new System.Drawing.Point(17, 90);
 		lblPassword.Name = "lbl_Password";
-		((Telerik.WinControls.VisualElement)lblPassword.RootElement).ForeColor = System.Drawing.Color.Black;
+		lblPassword.RootElement.ForeColor = System.Drawing.Color.Black;
 		lblPassword.Size = new System.Drawing.Size(53, 18);
 		lblPassword.TabIndex = 0;
 		lblPassword.Text = "Password";
@@ -125,7 +125,7 @@ public sealed class SelectionDialog : ThemedBaseForm
 		lblEmail.ForeColor = System.Drawing.Color.Black;
 		lblEmail.Location = new System.Drawing.Point(17, 64);
 		lblEmail.Name = "lbl_Email";
-		((Telerik.WinControls.VisualElement)lblEmail.RootElement).ForeColor = System.Drawing.Color.Black;
+		lblEmail.RootElement.ForeColor = System.Drawing.Color.Black;
 		lblEmail.Size = new System.Drawing.Size(56, 18);
 		lblEmail.TabIndex = 0;
 		lblEmail.Text = "Your Email";
@@ -134,7 +134,7 @@ public sealed class SelectionDialog : ThemedBaseForm
 		lblCategory.ForeColor = System.Drawing.Color.Black;
 		lblCategory.Location = new System.Drawing.Point(17, 12);
 		lblCategory.Name = "lbl_CategoryBlog";
-		((Telerik.WinControls.VisualElement)lblCategory.RootElement).ForeColor = System.Drawing.Color.Black;
+		lblCategory.RootElement.ForeColor = System.Drawing.Color.Black;
 		lblCategory.Size = new System.Drawing.Size(25, 18);
 		lblCategory.TabIndex = 0;
 		lblCategory.Text = "Site";
@@ -143,7 +143,7 @@ public sealed class SelectionDialog : ThemedBaseForm
 		lblSubCategory.ForeColor = System.Drawing.Color.Black;
 		lblSubCategory.Location = new System.Drawing.Point(17, 38);
 		lblSubCategory.Name = "lbl_SubCategoryBlog";
-		((Telerik.WinControls.VisualElement)lblSubCategory.RootElement).ForeColor = System.Drawing.Color.Black;
+		lblSubCategory.RootElement.ForeColor = System.Drawing.Color.Black;
 		lblSubCategory.Size = new System.Drawing.Size(51, 18);
 		lblSubCategory.TabIndex = 0;
 		lblSubCategory.Text = "Sub-Site";
